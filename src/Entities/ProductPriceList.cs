@@ -1,0 +1,7 @@
+namespace GALREVAN.PIM.Entities;
+
+public class ProductPriceList
+{
+    public int Id { get; set; }
+    public string Name { get; set; }
+}

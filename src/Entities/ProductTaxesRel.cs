@@ -1,0 +1,9 @@
+namespace GALREVAN.PIM.Entities;
+
+public class ProductTaxesRel
+{
+    public int Id { get; set; }
+    public int TaxId { get; set; }
+    public int ProductTemplateId { get; set; }
+    public ProductTemplate ProductTemplate { get; set; }
+}
