@@ -16,7 +16,7 @@ foreach (var name in new[] { "Red", "Blue" })
 db.SaveChanges();
 Console.WriteLine("Stored a shirt in two colours");
 
-var read = new DataContext(new DbContextOptionsBuilder<DataContext>().UseNpgsql(settings.ConnectionString).Options);
+using var read = new DataContext(new DbContextOptionsBuilder<DataContext>().UseNpgsql(settings.ConnectionString).Options);
 foreach (var name in read.ProductAttributeValueProductProductRel.Select(r => r.ProductAttributeValue.Name).ToList())
     Console.WriteLine("Read back a variant in " + name);
 
